@@ -18,6 +18,7 @@ toggles() { page=$(post $1 $2); toggled on "${@:4}" || return 1; page=$(post $3 
 
 lists=$(tr -d '\r\n\t' <<<"$page" | grep -o '<select.*' | sed 's/<[^>]*id="\([^"]*\)">/ \1:/g; s/<[^>]*>/,/g')
 check "drop-downs filled" '[[ $lists == *"ComboPermission:,일반 사용자,,관리자,,,"*"ComboResolution:,1024x768,,1280x1024,,1920x1080,,,"*"RadComboSound:,사용,,사용 안 함,,,"*"RadComboAutoUpdate:,사용,,사용 안 함,,,"* ]]'
+check "drop-downs keep the choice over postbacks" 'page=$(post RadioClipApply "ComboResolution=1920x1080&Clip"); page=$(post RadTApply "ComboResolution=1920x1080&Perform"); grep -q "selected=\"selected\" value=\"1920x1080\"" <<<"$page"'
 check clipboard 'toggles RadioClipApply Clip RadioClipNotApply CheckBtnClipDown CheckBtnClipUpload'
 check drive 'toggles RadioDriveApply Drive RadioDriveNotApply CheckBtnDriveDown CheckBtnDriveUpload'
 check performance 'toggles RadTApply Perform RadTNotApply RadTogglePerWallPaper RadTogglePerWinDrag RadTogglePerAni RadTogglePerTheme RadTogglePerFontSmooth'

@@ -73,6 +73,12 @@ public partial class View_Page_ServicePlan_AddPolicy : Page
     /// <param name="e"></param>
     protected void Page_Load(object sender, EventArgs e)
     {
+        //포스트백시 선택값 유지
+        if (IsPostBack)
+        {
+            return;
+        }
+
         //인증정책 바인딩
         ComboPermission.DataSource = LegatoVDI_Web.Model.PolicyString.AuthPolicy;
         ComboPermission.DataBind();
